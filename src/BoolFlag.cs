@@ -1,0 +1,94 @@
+using System;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+internal struct BoolFlag : IEquatable<BoolFlag>
+{
+	/// <summary>
+	/// Always 0 or 1, since every write goes through a bool and the default is 0; equality and
+	/// hashing rely on this.
+	/// </summary>
+	private int value;
+
+	internal BoolFlag(bool flag)
+	{
+		this.value = ((!flag) ? 0 : 1);
+	}
+
+	internal bool IsSet()
+	{
+		return value != 0;
+	}
+
+	internal void SetFlag(bool flag)
+	{
+		value = ((!flag) ? 0 : 1);
+	}
+
+	public bool Equals(BoolFlag other)
+	{
+		return value == other.value;
+	}
+
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is BoolFlag))
+		{
+			return false;
+		}
+		return Equals((BoolFlag)obj);
+	}
+
+	public override int GetHashCode()
+	{
+		return value;
+	}
+
+	public static bool operator ==(BoolFlag left, BoolFlag right)
+	{
+		return left.Equals(right);
+	}
+
+	public static bool operator !=(BoolFlag left, BoolFlag right)
+	{
+		return !left.Equals(right);
+	}
+
+	public static implicit operator bool(BoolFlag to)
+	{
+		return to.value != 0;
+	}
+
+	public static implicit operator BoolFlag(bool to)
+	{
+		return new BoolFlag(to);
+	}
+
+	public static implicit operator int(BoolFlag to)
+	{
+		return to.value;
+	}
+
+	public static implicit operator BoolFlag(int to)
+	{
+		// Only exactly 1 becomes true; 2 or -1 become false, even though the stored value treats
+		// any nonzero as set.
+		return new BoolFlag(to == 1);
+	}
+
+	public override string ToString()
+	{
+		// Formats the bool, not the raw int, into the resource text.
+		return FormatText(GetMessage(679756892), (object)(value != 0));
+	}
+
+	internal static string GetMessage(int id)
+	{
+		return Resources.boc(id);
+	}
+
+	internal static string FormatText(string format, object arg)
+	{
+		return string.Format(format, arg);
+	}
+}
