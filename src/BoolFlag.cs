@@ -71,9 +71,7 @@ internal struct BoolFlag : IEquatable<BoolFlag>
 
 	public static implicit operator BoolFlag(int to)
 	{
-		// Only exactly 1 becomes true; 2 or -1 become false, even though the stored value treats
-		// any nonzero as set.
-		return new BoolFlag(to == 1);
+		return new BoolFlag(to != 0);
 	}
 
 	public override string ToString()

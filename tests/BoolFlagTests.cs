@@ -32,4 +32,14 @@ public class BoolFlagTests
 		Assert.Contains("True", new BoolFlag(true).ToString());
 		Assert.Contains("False", new BoolFlag(false).ToString());
 	}
+
+	[Fact]
+	public void ExchangesAFlagAsAnInt()
+	{
+		BoolFlag zero = 0, one = 1, two = 2, minusOne = -1;
+		Assert.False(zero.IsSet());
+		Assert.True(one.IsSet() && two.IsSet() && minusOne.IsSet());
+		Assert.Equal(1, (int)two);
+		Assert.Equal(0, (int)zero);
+	}
 }
