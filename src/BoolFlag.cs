@@ -12,7 +12,7 @@ internal struct BoolFlag : IEquatable<BoolFlag>
 
 	internal BoolFlag(bool flag)
 	{
-		this.value = ((!flag) ? 0 : 1);
+		this.value = flag ? 1 : 0;
 	}
 
 	internal bool IsSet()
@@ -22,7 +22,7 @@ internal struct BoolFlag : IEquatable<BoolFlag>
 
 	internal void SetFlag(bool flag)
 	{
-		value = ((!flag) ? 0 : 1);
+		value = flag ? 1 : 0;
 	}
 
 	public bool Equals(BoolFlag other)
@@ -77,7 +77,7 @@ internal struct BoolFlag : IEquatable<BoolFlag>
 	public override string ToString()
 	{
 		// Formats the bool, not the raw int, into the resource text.
-		return FormatText(GetMessage(679756892), (object)(value != 0));
+		return FormatText(GetMessage(679756892), value != 0);
 	}
 
 	internal static string GetMessage(int id)
