@@ -54,24 +54,24 @@ internal struct BoolFlag : IEquatable<BoolFlag>
 		return !left.Equals(right);
 	}
 
-	public static implicit operator bool(BoolFlag to)
+	public static implicit operator bool(BoolFlag flag)
 	{
-		return to.value != 0;
+		return flag.value != 0;
 	}
 
-	public static implicit operator BoolFlag(bool to)
+	public static implicit operator BoolFlag(bool flag)
 	{
-		return new BoolFlag(to);
+		return new BoolFlag(flag);
 	}
 
-	public static implicit operator int(BoolFlag to)
+	public static implicit operator int(BoolFlag flag)
 	{
-		return to.value;
+		return flag.value;
 	}
 
-	public static implicit operator BoolFlag(int to)
+	public static implicit operator BoolFlag(int number)
 	{
-		return new BoolFlag(to != 0);
+		return new BoolFlag(number != 0);
 	}
 
 	public override string ToString()
